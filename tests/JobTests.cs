@@ -18,6 +18,7 @@ public class JobTests
         Advertisement.isSupported = true;
         Advertisement.gameId = null;
         Application.loadedLevelName = null;
+        AdmobAd.Instance().interstitialLoaded = false;
         StartAppWrapper.adReady = false;
         StartAppWrapper.adsShown = 0;
     }
