@@ -6,8 +6,8 @@ using GooglePlayGames.BasicApi;
 using System;
 
 /// <summary>
-/// Static wrapper over Unity's Social API, which Activate routes to Play Games. Every call fires
-/// and forgets, and its success flag is discarded.
+/// Static wrapper over Unity's Social API, which Activate routes to Play Games. Every call but
+/// sign-in fires and forgets, and its success flag is discarded.
 /// </summary>
 public class PlayGamesScript : MonoBehaviour
 {
@@ -30,17 +30,19 @@ public class PlayGamesScript : MonoBehaviour
         PlayGamesPlatform.Activate();
         // login into google play services
         SignIn();
-        // Sign-in only starts here and completes later, so this score is sent without waiting for
-        // it. PlayerPrefs.GetInt returns 0 when "PlayerCoins" was never saved, and the int widens
-        // to long.
-        AddTotalScoreToLeaderboard("YOUR_LEADERBOARD_ID", PlayerPrefs.GetInt("PlayerCoins"));
     }
 
     private void SignIn()
     {
-        // The sign-in result is dropped, and nothing here retries a failed sign-in.
+        // Sign-in completes later, so the saved coins are sent only once it has succeeded; nothing
+        // here retries a failed sign-in. PlayerPrefs.GetInt returns 0 when "PlayerCoins" was never
+        // saved, and the int widens to long.
         Social.localUser.Authenticate((bool success) =>
         {
+            if (success)
+            {
+                AddTotalScoreToLeaderboard("YOUR_LEADERBOARD_ID", PlayerPrefs.GetInt("PlayerCoins"));
+            }
         });
     }
     
